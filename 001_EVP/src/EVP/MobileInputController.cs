@@ -1,0 +1,10 @@
+namespace EVP
+{
+using UnityEngine;
+using UnityEngine.Events;
+
+public class MobileInputController : MonoBehaviour
+    {
+
+    }
+}
