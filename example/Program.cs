@@ -28,6 +28,7 @@ class Program
 			else
 				selection.myBtnUpFunctions(int.Parse(arg));
 		}
+		Debug.Log("Level " + PlayerPrefs.GetInt("Level"));
 		new GameObject().AddComponent<DrawWaypoints>().OnDrawGizmos();
 	}
 }
